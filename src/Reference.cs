@@ -402,4 +402,322 @@ namespace Mellaria.SAF.SAFFitekProxy.ServiceReference1 {
             this.@return = @return;
         }
     }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="getAttachmentResponse", WrapperNamespace="http://iws.itella.ee", IsWrapped=true)]
+    public partial class getAttachmentResponse {
+        
+        /// <remarks/>
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://iws.itella.ee", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public object @return;
+        
+        public getAttachmentResponse() {
+        }
+
+        public getAttachmentResponse(object @return) {
+            this.@return = @return;
+        }
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="getBuyInvoiceCount", WrapperNamespace="http://iws.itella.ee", IsWrapped=true)]
+    public partial class getBuyInvoiceCountRequest {
+        
+        /// <remarks/>
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://iws.itella.ee", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string RegNo;
+        
+        public getBuyInvoiceCountRequest() {
+        }
+
+        public getBuyInvoiceCountRequest(string RegNo) {
+            this.RegNo = RegNo;
+        }
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="getBuyInvoice", WrapperNamespace="http://iws.itella.ee", IsWrapped=true)]
+    public partial class getBuyInvoiceRequest {
+        
+        /// <remarks/>
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://iws.itella.ee", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string RegNo;
+        
+        /// <remarks/>
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://iws.itella.ee", Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string ContractId;
+        
+        public getBuyInvoiceRequest() {
+        }
+
+        public getBuyInvoiceRequest(string RegNo, string ContractId) {
+            this.RegNo = RegNo;
+            this.ContractId = ContractId;
+        }
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="getBuyInvoiceResponse", WrapperNamespace="http://iws.itella.ee", IsWrapped=true)]
+    public partial class getBuyInvoiceResponse {
+        
+        /// <remarks/>
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://iws.itella.ee", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public object @return;
+        
+        public getBuyInvoiceResponse() {
+        }
+
+        public getBuyInvoiceResponse(object @return) {
+            this.@return = @return;
+        }
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="getEaaApplication", WrapperNamespace="http://iws.itella.ee", IsWrapped=true)]
+    public partial class getEaaApplicationRequest {
+        
+        /// <remarks/>
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://iws.itella.ee", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string RegNo;
+        
+        /// <remarks/>
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://iws.itella.ee", Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string FromDate;
+        
+        /// <remarks/>
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://iws.itella.ee", Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string ToDate;
+        
+        /// <remarks/>
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://iws.itella.ee", Order=3)]
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string ContractId;
+        
+        public getEaaApplicationRequest() {
+        }
+
+        public getEaaApplicationRequest(string RegNo, string FromDate, string ToDate, string ContractId) {
+            this.RegNo = RegNo;
+            this.FromDate = FromDate;
+            this.ToDate = ToDate;
+            this.ContractId = ContractId;
+        }
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="getEaaApplicationResponse", WrapperNamespace="http://iws.itella.ee", IsWrapped=true)]
+    public partial class getEaaApplicationResponse {
+        
+        /// <remarks/>
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://iws.itella.ee", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public object @return;
+        
+        public getEaaApplicationResponse() {
+        }
+
+        public getEaaApplicationResponse(object @return) {
+            this.@return = @return;
+        }
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="getEInvoiceStandingOrderAgreementReport", WrapperNamespace="http://iws.itella.ee", IsWrapped=true)]
+    public partial class getEInvoiceStandingOrderAgreementReportRequest {
+        
+        /// <remarks/>
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://iws.itella.ee", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string RegNo;
+        
+        /// <remarks/>
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://iws.itella.ee", Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string FromDate;
+        
+        /// <remarks/>
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://iws.itella.ee", Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string ToDate;
+        
+        /// <remarks/>
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://iws.itella.ee", Order=3)]
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string ContractId;
+        
+        public getEInvoiceStandingOrderAgreementReportRequest() {
+        }
+
+        public getEInvoiceStandingOrderAgreementReportRequest(string RegNo, string FromDate, string ToDate, string ContractId) {
+            this.RegNo = RegNo;
+            this.FromDate = FromDate;
+            this.ToDate = ToDate;
+            this.ContractId = ContractId;
+        }
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="getEInvoiceStandingOrderAgreementReportResponse", WrapperNamespace="http://iws.itella.ee", IsWrapped=true)]
+    public partial class getEInvoiceStandingOrderAgreementReportResponse {
+        
+        /// <remarks/>
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://iws.itella.ee", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public object @return;
+        
+        public getEInvoiceStandingOrderAgreementReportResponse() {
+        }
+
+        public getEInvoiceStandingOrderAgreementReportResponse(object @return) {
+            this.@return = @return;
+        }
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="sendSaleInvoice", WrapperNamespace="http://iws.itella.ee", IsWrapped=true)]
+    public partial class sendSaleInvoiceRequest {
+        
+        /// <remarks/>
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://iws.itella.ee", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public object file;
+        
+        /// <remarks/>
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://iws.itella.ee", Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string RegNo;
+        
+        /// <remarks/>
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://iws.itella.ee", Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public object Attachments;
+        
+        public sendSaleInvoiceRequest() {
+        }
+
+        public sendSaleInvoiceRequest(object file, string RegNo, object Attachments) {
+            this.file = file;
+            this.RegNo = RegNo;
+            this.Attachments = Attachments;
+        }
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="sendSaleInvoiceResponse", WrapperNamespace="http://iws.itella.ee", IsWrapped=true)]
+    public partial class sendSaleInvoiceResponse {
+        
+        /// <remarks/>
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://iws.itella.ee", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public object @return;
+        
+        public sendSaleInvoiceResponse() {
+        }
+
+        public sendSaleInvoiceResponse(object @return) {
+            this.@return = @return;
+        }
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="ClientRegistry", WrapperNamespace="http://iws.itella.ee", IsWrapped=true)]
+    public partial class ClientRegistryRequest {
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="ClientRegistryResponse", WrapperNamespace="http://iws.itella.ee", IsWrapped=true)]
+    public partial class ClientRegistryResponse {
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="getBuyInvoiceReport", WrapperNamespace="http://iws.itella.ee", IsWrapped=true)]
+    public partial class getBuyInvoiceReportRequest {
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="getBuyInvoiceReportResponse", WrapperNamespace="http://iws.itella.ee", IsWrapped=true)]
+    public partial class getBuyInvoiceReportResponse {
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="AccountPlan", WrapperNamespace="http://iws.itella.ee", IsWrapped=true)]
+    public partial class AccountPlanRequest {
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="AccountPlanResponse", WrapperNamespace="http://iws.itella.ee", IsWrapped=true)]
+    public partial class AccountPlanResponse {
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="DimensionRegistry", WrapperNamespace="http://iws.itella.ee", IsWrapped=true)]
+    public partial class DimensionRegistryRequest {
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="DimensionRegistryResponse", WrapperNamespace="http://iws.itella.ee", IsWrapped=true)]
+    public partial class DimensionRegistryResponse {
+    }
 }

@@ -100,4 +100,99 @@ namespace Mellaria.SAF.SAFFitekProxy.ServiceReference1 {
         [return: System.ServiceModel.MessageParameter(Name="return")]
         DimensionRegistryResponse DimensionRegistry(DimensionRegistryRequest request);
     }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    public partial class iWSInvoicesPortTypeClient : System.ServiceModel.ClientBase<Mellaria.SAF.SAFFitekProxy.ServiceReference1.iWSInvoicesPortType> {
+        
+        public iWSInvoicesPortTypeClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
+                base(binding, remoteAddress) {
+        }
+        
+        public object getBuyInvoiceCount(string RegNo) {
+            Mellaria.SAF.SAFFitekProxy.ServiceReference1.getBuyInvoiceCountRequest inValue = new Mellaria.SAF.SAFFitekProxy.ServiceReference1.getBuyInvoiceCountRequest();
+            inValue.RegNo = RegNo;
+            Mellaria.SAF.SAFFitekProxy.ServiceReference1.getBuyInvoiceCountResponse retVal = base.Channel.getBuyInvoiceCount(inValue);
+            return retVal.@return;
+        }
+        
+        public object getDeliveryReport(string RegNo, string FromDate, string ToDate) {
+            Mellaria.SAF.SAFFitekProxy.ServiceReference1.getDeliveryReportRequest inValue = new Mellaria.SAF.SAFFitekProxy.ServiceReference1.getDeliveryReportRequest();
+            inValue.RegNo = RegNo;
+            inValue.FromDate = FromDate;
+            inValue.ToDate = ToDate;
+            Mellaria.SAF.SAFFitekProxy.ServiceReference1.getDeliveryReportResponse retVal = base.Channel.getDeliveryReport(inValue);
+            return retVal.@return;
+        }
+        
+        public object getVeaFailedInvoice(string RegNo, string FromDate, string ToDate, string ContractId) {
+            Mellaria.SAF.SAFFitekProxy.ServiceReference1.getVeaFailedInvoiceRequest inValue = new Mellaria.SAF.SAFFitekProxy.ServiceReference1.getVeaFailedInvoiceRequest();
+            inValue.RegNo = RegNo;
+            inValue.FromDate = FromDate;
+            inValue.ToDate = ToDate;
+            inValue.ContractId = ContractId;
+            Mellaria.SAF.SAFFitekProxy.ServiceReference1.getVeaFailedInvoiceResponse retVal = base.Channel.getVeaFailedInvoice(inValue);
+            return retVal.@return;
+        }
+        
+        public object getEaaApplication(string RegNo, string FromDate, string ToDate, string ContractId) {
+            Mellaria.SAF.SAFFitekProxy.ServiceReference1.getEaaApplicationRequest inValue = new Mellaria.SAF.SAFFitekProxy.ServiceReference1.getEaaApplicationRequest();
+            inValue.RegNo = RegNo;
+            inValue.FromDate = FromDate;
+            inValue.ToDate = ToDate;
+            inValue.ContractId = ContractId;
+            Mellaria.SAF.SAFFitekProxy.ServiceReference1.getEaaApplicationResponse retVal = base.Channel.getEaaApplication(inValue);
+            return retVal.@return;
+        }
+        
+        public object getEInvoiceStandingOrderAgreementReport(string RegNo, string FromDate, string ToDate, string ContractId) {
+            Mellaria.SAF.SAFFitekProxy.ServiceReference1.getEInvoiceStandingOrderAgreementReportRequest inValue = new Mellaria.SAF.SAFFitekProxy.ServiceReference1.getEInvoiceStandingOrderAgreementReportRequest();
+            inValue.RegNo = RegNo;
+            inValue.FromDate = FromDate;
+            inValue.ToDate = ToDate;
+            inValue.ContractId = ContractId;
+            Mellaria.SAF.SAFFitekProxy.ServiceReference1.getEInvoiceStandingOrderAgreementReportResponse retVal = base.Channel.getEInvoiceStandingOrderAgreementReport(inValue);
+            return retVal.@return;
+        }
+        
+        public object getBuyInvoice(string RegNo, string ContractId) {
+            Mellaria.SAF.SAFFitekProxy.ServiceReference1.getBuyInvoiceRequest inValue = new Mellaria.SAF.SAFFitekProxy.ServiceReference1.getBuyInvoiceRequest();
+            inValue.RegNo = RegNo;
+            inValue.ContractId = ContractId;
+            Mellaria.SAF.SAFFitekProxy.ServiceReference1.getBuyInvoiceResponse retVal = base.Channel.getBuyInvoice(inValue);
+            return retVal.@return;
+        }
+        
+        public object getAttachment(string Id, string type) {
+            Mellaria.SAF.SAFFitekProxy.ServiceReference1.getAttachmentRequest inValue = new Mellaria.SAF.SAFFitekProxy.ServiceReference1.getAttachmentRequest();
+            inValue.Id = Id;
+            inValue.type = type;
+            Mellaria.SAF.SAFFitekProxy.ServiceReference1.getAttachmentResponse retVal = base.Channel.getAttachment(inValue);
+            return retVal.@return;
+        }
+        
+        public object updateBuyInvoiceStatus(object file) {
+            Mellaria.SAF.SAFFitekProxy.ServiceReference1.updateBuyInvoiceStatusRequest inValue = new Mellaria.SAF.SAFFitekProxy.ServiceReference1.updateBuyInvoiceStatusRequest();
+            inValue.file = file;
+            Mellaria.SAF.SAFFitekProxy.ServiceReference1.updateBuyInvoiceStatusResponse retVal = base.Channel.updateBuyInvoiceStatus(inValue);
+            return retVal.@return;
+        }
+        
+        public object InvoiceExternalIdsImports(object file, string RegNo) {
+            Mellaria.SAF.SAFFitekProxy.ServiceReference1.InvoiceExternalIdsImportsRequest inValue = new Mellaria.SAF.SAFFitekProxy.ServiceReference1.InvoiceExternalIdsImportsRequest();
+            inValue.file = file;
+            inValue.RegNo = RegNo;
+            Mellaria.SAF.SAFFitekProxy.ServiceReference1.InvoiceExternalIdsImportsResponse retVal = base.Channel.InvoiceExternalIdsImports(inValue);
+            return retVal.@return;
+        }
+        
+        public object sendSaleInvoice(object file, string RegNo, object Attachments) {
+            Mellaria.SAF.SAFFitekProxy.ServiceReference1.sendSaleInvoiceRequest inValue = new Mellaria.SAF.SAFFitekProxy.ServiceReference1.sendSaleInvoiceRequest();
+            inValue.file = file;
+            inValue.RegNo = RegNo;
+            inValue.Attachments = Attachments;
+            Mellaria.SAF.SAFFitekProxy.ServiceReference1.sendSaleInvoiceResponse retVal = base.Channel.sendSaleInvoice(inValue);
+            return retVal.@return;
+        }
+    }
 }
