@@ -69,10 +69,11 @@ XElement Serve(XElement operation, string regNo)
             }).ToList()),
         "InvoiceExternalIdsImports" => new XElement("InvoiceExternalIdsResult", file!.Descendants(model + "InvoiceInternalExternalId").Select(e =>
         {
-            var invoice = Find((string?)e.Element(model + "InternalId") ?? "", true);
-            if (invoice != null) invoice.ExternalId = (string?)e.Element(model + "ExternalId") ?? "";
-            return new XElement("Invoice", new XAttribute("InternalId", (string?)e.Element(model + "InternalId") ?? ""),
-                new XAttribute("ExternalId", (string?)e.Element(model + "ExternalId") ?? ""), new XAttribute("result", invoice != null ? "OK" : "NotFound"));
+            string internalId = (string?)e.Element(model + "InternalId") ?? "", externalId = (string?)e.Element(model + "ExternalId") ?? "";
+            var invoice = Find(internalId, true);
+            if (invoice != null) invoice.ExternalId = externalId;
+            return new XElement("Invoice", new XAttribute("InternalId", internalId), new XAttribute("ExternalId", externalId),
+                new XAttribute("result", invoice != null ? "OK" : "NotFound"));
         }).ToList()),
         "getDeliveryReport" => new XElement("DeliveryReport", Report(i => true)),
         "getVeaFailedInvoice" => new XElement("VeaFailedInvoices", Report(i => i.Status == "Failed")),
