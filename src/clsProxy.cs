@@ -141,8 +141,7 @@ namespace Mellaria.SAF.SAFFitekProxy
             LastError = "";
             try
             {
-                var oRes = client.updateBuyInvoiceStatus(status);
-                return oRes;
+                return client.updateBuyInvoiceStatus(status);
             }
             catch (Exception ex)
             {
@@ -165,8 +164,7 @@ namespace Mellaria.SAF.SAFFitekProxy
                 }
 
                 s = "<InvoiceExternalIdsRequest xmlns=\"http://schemas.datacontract.org/2004/07/ExportService.Model\"><List>" + s + "</List></InvoiceExternalIdsRequest>";
-                var oRes = SendExtertnalIds(s);
-                return oRes;
+                return SendExtertnalIds(s);
             }
             else
                 return d.GetType().ToString();
@@ -242,8 +240,8 @@ namespace Mellaria.SAF.SAFFitekProxy
             mRegNo = regno;
             BasicHttpBinding binding = new BasicHttpBinding(BasicHttpSecurityMode.Transport);
             binding.Name = "iWS-InvoicesHttpsSoap12Endpoint";
-            binding.MaxReceivedMessageSize = 2147483647;
-            binding.MaxBufferPoolSize = 2147483647;
+            binding.MaxReceivedMessageSize = int.MaxValue;
+            binding.MaxBufferPoolSize = int.MaxValue;
             binding.MaxBufferSize = int.MaxValue;
             binding.SendTimeout = new TimeSpan(0, 2,0);
             binding.CloseTimeout = new TimeSpan(0, 2,0);
